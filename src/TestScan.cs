@@ -22,7 +22,7 @@ namespace Ionic.ToolsAndTests
 
                 // Run catches every exception itself and prints it, so a parse failure never
                 // reaches the handler in Main and never prints the usage text.
-                var xresult = parser.Parse(s, builder);
+                parser.Parse(s, builder);
             }
             catch (System.Exception exc1)
             {
